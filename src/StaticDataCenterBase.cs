@@ -4,7 +4,7 @@ public class StaticDataCenterBase : MonoBehaviour
 {
     public virtual void Clear()
     {
-        Debug.Log("StaticDataCenterBase is initialized.");
+        Debug.Log("StaticDataCenterBase is cleared.");
     }
 
     public virtual void Init()
